@@ -1,0 +1,37 @@
+using System;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Common.XrefScans;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace MELRERO.Geometry.Domain;
+
+/// <summary>
+/// Static helpers over the native DirectionVectorExtensions class, which turn a stored 2D direction
+/// into a 3D one.
+/// </summary>
+public static class DirectionVectorExtensions
+{
+	private static readonly IntPtr NativeMethodInfoPtr_GetVector3_Public_Static_Vector3_IDirectionGetter_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetVector3_Public_Static_Void_IDirectionSetter_Vector3_0;
+
+	[CallerCount(4)]
+	[CachedScanResults(RefRangeStart = 903626, RefRangeEnd = 903630, XrefRangeStart = 903622, XrefRangeEnd = 903626, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public static unsafe Vector3 GetVector3(this IDirectionGetter directionGetter)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(directionGetter);
+		IntPtr obj = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector3_Public_Static_Vector3_IDirectionGetter_0, IntPtr.Zero, (void**)args, ref obj);
+		// Native exceptions surface here before the boxed Vector3 is unboxed.
+		Il2CppException.RaiseExceptionIfNecessary(obj);
+		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+}

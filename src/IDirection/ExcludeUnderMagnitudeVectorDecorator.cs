@@ -1,0 +1,109 @@
+using System;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Common.Attributes;
+using MELRERO.Geometry;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+using MELRERO.Geometry.Domain;
+
+namespace MELRERO.Geometry.IDirection;
+
+/// <summary>
+/// Managed proxy over a native object of the same name; every member below reads or calls into that
+/// object rather than holding state of its own.
+/// </summary>
+public class ExcludeUnderMagnitudeVectorDecorator : Il2CppSystem.Object
+{
+    private static readonly IntPtr NativeFieldInfoPtr__worldDirection;
+
+    private static readonly IntPtr NativeFieldInfoPtr_threshold;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetVector_Public_Virtual_Final_New_Vector2_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Single_IWorldDirection_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetVector_Public_Virtual_Final_New_Void_Vector2_0;
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 903478, XrefRangeEnd = 903482, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+    public unsafe virtual Vector2 GetVector()
+    {
+        // The result is discarded; the call only throws early when this wrapper has no native
+        // object behind it.
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = default(IntPtr);
+        // The native method takes no arguments, so a null argument array is passed.
+        IntPtr* intPtr = null;
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector_Public_Virtual_Final_New_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        // A native exception is rethrown here as a managed one before the return value is touched.
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        // The Vector2 comes back boxed; unboxing yields a pointer to it inside the box, and the
+        // struct is copied out here.
+        return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(val);
+    }
+
+    static ExcludeUnderMagnitudeVectorDecorator()
+    {
+        // The class is looked up by assembly, namespace and name; if the native side renames any
+        // of these, the lookup below stops matching.
+        Il2CppClassPointerStore<ExcludeUnderMagnitudeVectorDecorator>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Geometry.ALDETIX.dll", "ST.Geometry.IDirection", "ExcludeUnderMagnitudeVectorDecorator");
+        // Runs the native static initializer before any field offset or method is used.
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ExcludeUnderMagnitudeVectorDecorator>.NativeClassPtr);
+        NativeFieldInfoPtr__worldDirection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExcludeUnderMagnitudeVectorDecorator>.NativeClassPtr, "_worldDirection");
+        NativeFieldInfoPtr_threshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExcludeUnderMagnitudeVectorDecorator>.NativeClassPtr, "threshold");
+        // Methods are bound by metadata token rather than by name, so these numbers must match the
+        // loaded native assembly exactly.
+        NativeMethodInfoPtr_GetVector_Public_Virtual_Final_New_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExcludeUnderMagnitudeVectorDecorator>.NativeClassPtr, 100663297);
+        NativeMethodInfoPtr__ctor_Public_Void_Single_IWorldDirection_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExcludeUnderMagnitudeVectorDecorator>.NativeClassPtr, 100663298);
+        NativeMethodInfoPtr_SetVector_Public_Virtual_Final_New_Void_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExcludeUnderMagnitudeVectorDecorator>.NativeClassPtr, 100663299);
+    }
+
+    /// <summary>
+    /// Wraps an existing native object at the given address; nothing is allocated or constructed.
+    /// </summary>
+    public ExcludeUnderMagnitudeVectorDecorator(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+
+    public unsafe IWorldDirection _worldDirection
+    {
+        get
+        {
+            // The field is read at its native offset, fetched each time from the field info rather
+            // than cached.
+            IntPtr num = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection));
+            IntPtr intPtr = *(IntPtr*)(void*)num;
+            // A null native reference becomes null here instead of a wrapper around a zero
+            // address.
+            return (intPtr != IntPtr.Zero) ? new IWorldDirection(intPtr) : null;
+        }
+        set
+        {
+            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // Reference stores go through the GC write barrier so the native collector sees the
+            // new reference; a null value stores a null reference.
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(void*)((byte*)(void*)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>
+    /// A raw float read and written in place, with no barrier needed because it holds no reference.
+    /// </summary>
+    public unsafe float threshold
+    {
+        get
+        {
+            IntPtr ptr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_threshold));
+            return *(float*)(void*)ptr;
+        }
+        set
+        {
+            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_threshold)) = value;
+        }
+    }
+}
