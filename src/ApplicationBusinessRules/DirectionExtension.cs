@@ -23,6 +23,24 @@ namespace MELRERO.Geometry.ApplicationBusinessRules
     private static readonly global::System.IntPtr NativeMethodInfoPtr_GetDirection_Public_Static_Direction_Vector2_DigitalDirectionType_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_GetAngleBetween_Public_Static_Single_Direction_Direction_0;
 
+    /// <summary>
+    /// A static class cannot be a type argument of Il2CppClassPointerStore, so the class pointer is
+    /// kept in a local while the eight method handles are bound by token.
+    /// </summary>
+    static DirectionExtension()
+    {
+      var nativeClassPtr = IL2CPP.GetIl2CppClass( @"MELRERO.Geometry.ABR.dll", @"MELRERO.Geometry.ApplicationBusinessRules", @"DirectionExtension" );
+      IL2CPP.il2cpp_runtime_class_init( nativeClassPtr );
+      NativeMethodInfoPtr_GetCrossDirection_Public_Static_Direction_Vector2_0 = IL2CPP.GetIl2CppMethodByToken( nativeClassPtr, 100663320 );
+      NativeMethodInfoPtr_GetCrossDirection_Public_Static_Direction_Vector3_0 = IL2CPP.GetIl2CppMethodByToken( nativeClassPtr, 100663321 );
+      NativeMethodInfoPtr_GetSaltireDirection_Public_Static_Direction_Vector2_0 = IL2CPP.GetIl2CppMethodByToken( nativeClassPtr, 100663322 );
+      NativeMethodInfoPtr_GetSaltireDirection_Public_Static_Direction_Vector3_0 = IL2CPP.GetIl2CppMethodByToken( nativeClassPtr, 100663323 );
+      NativeMethodInfoPtr_GetOctasDirection_Public_Static_Direction_Vector2_0 = IL2CPP.GetIl2CppMethodByToken( nativeClassPtr, 100663324 );
+      NativeMethodInfoPtr_GetOctasDirection_Public_Static_Direction_Vector3_0 = IL2CPP.GetIl2CppMethodByToken( nativeClassPtr, 100663325 );
+      NativeMethodInfoPtr_GetDirection_Public_Static_Direction_Vector2_DigitalDirectionType_0 = IL2CPP.GetIl2CppMethodByToken( nativeClassPtr, 100663326 );
+      NativeMethodInfoPtr_GetAngleBetween_Public_Static_Single_Direction_Direction_0 = IL2CPP.GetIl2CppMethodByToken( nativeClassPtr, 100663327 );
+    }
+
     [CachedScanResults( RefRangeStart = 903595, RefRangeEnd = 903597, XrefRangeStart = 903594, XrefRangeEnd = 903595, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0 )]
     [CallerCount( 2 )]
     public static unsafe float GetAngleBetween( Direction @baseDirection, Direction @targetDirection )
