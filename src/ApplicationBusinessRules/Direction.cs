@@ -478,7 +478,7 @@ public class Direction : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Reads and writes raw memory at the field offset. This bypasses the CrossId and SaltireId
+	/// Reads and writes raw memory at the field offset. This bypasses the OctasId, CrossId and SaltireId
 	/// getters and any logic they hold, so values set here show through those getters only as far
 	/// as they read these fields.
 	/// </summary>
