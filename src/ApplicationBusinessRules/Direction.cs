@@ -75,8 +75,7 @@ public class Direction : Il2CppSystem.Object
 		}
 		else
 		{
-			Il2CppSystem.Collections.Generic.IEnumerable<string> enumerable = null;
-			result = enumerable;
+			result = null;
 		}
 		return result;
 	}
@@ -174,8 +173,7 @@ public class Direction : Il2CppSystem.Object
 			}
 			else
 			{
-				Direction direction = null;
-				result = direction;
+				result = null;
 			}
 			return result;
 		}
@@ -250,18 +248,16 @@ public class Direction : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Down, &value);
-			IntPtr pointer = value;
 			Direction result;
 			// An unset native field (zero pointer) becomes null rather than a wrapper around
 			// address zero.
 			if (value != IntPtr.Zero)
 			{
-				result = new Direction(pointer);
+				result = new Direction(value);
 			}
 			else
 			{
-				Direction direction = null;
-				result = direction;
+				result = null;
 			}
 			return result;
 		}
@@ -279,16 +275,14 @@ public class Direction : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LeftDown, &value);
-			IntPtr pointer = value;
 			Direction result;
 			if (value != IntPtr.Zero)
 			{
-				result = new Direction(pointer);
+				result = new Direction(value);
 			}
 			else
 			{
-				Direction direction = null;
-				result = direction;
+				result = null;
 			}
 			return result;
 		}
@@ -304,16 +298,14 @@ public class Direction : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Left, &value);
-			IntPtr pointer = value;
 			Direction result;
 			if (value != IntPtr.Zero)
 			{
-				result = new Direction(pointer);
+				result = new Direction(value);
 			}
 			else
 			{
-				Direction direction = null;
-				result = direction;
+				result = null;
 			}
 			return result;
 		}
@@ -329,16 +321,14 @@ public class Direction : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LeftUp, &value);
-			IntPtr pointer = value;
 			Direction result;
 			if (value != IntPtr.Zero)
 			{
-				result = new Direction(pointer);
+				result = new Direction(value);
 			}
 			else
 			{
-				Direction direction = null;
-				result = direction;
+				result = null;
 			}
 			return result;
 		}
@@ -354,16 +344,14 @@ public class Direction : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Up, &value);
-			IntPtr pointer = value;
 			Direction result;
 			if (value != IntPtr.Zero)
 			{
-				result = new Direction(pointer);
+				result = new Direction(value);
 			}
 			else
 			{
-				Direction direction = null;
-				result = direction;
+				result = null;
 			}
 			return result;
 		}
@@ -379,16 +367,14 @@ public class Direction : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RightUp, &value);
-			IntPtr pointer = value;
 			Direction result;
 			if (value != IntPtr.Zero)
 			{
-				result = new Direction(pointer);
+				result = new Direction(value);
 			}
 			else
 			{
-				Direction direction = null;
-				result = direction;
+				result = null;
 			}
 			return result;
 		}
@@ -404,16 +390,14 @@ public class Direction : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Right, &value);
-			IntPtr pointer = value;
 			Direction result;
 			if (value != IntPtr.Zero)
 			{
-				result = new Direction(pointer);
+				result = new Direction(value);
 			}
 			else
 			{
-				Direction direction = null;
-				result = direction;
+				result = null;
 			}
 			return result;
 		}
@@ -429,16 +413,14 @@ public class Direction : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RightDown, &value);
-			IntPtr pointer = value;
 			Direction result;
 			if (value != IntPtr.Zero)
 			{
-				result = new Direction(pointer);
+				result = new Direction(value);
 			}
 			else
 			{
-				Direction direction = null;
-				result = direction;
+				result = null;
 			}
 			return result;
 		}
@@ -458,16 +440,14 @@ public class Direction : Il2CppSystem.Object
 		{
 			IntPtr value;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_SafeDirections, &value);
-			IntPtr pointer = value;
 			Il2CppReferenceArray<Direction> result;
 			if (value != IntPtr.Zero)
 			{
-				result = new Il2CppReferenceArray<Direction>(pointer);
+				result = new Il2CppReferenceArray<Direction>(value);
 			}
 			else
 			{
-				Il2CppReferenceArray<Direction> il2CppReferenceArray = null;
-				result = il2CppReferenceArray;
+				result = null;
 			}
 			return result;
 		}
@@ -611,16 +591,14 @@ public class Direction : Il2CppSystem.Object
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-				IntPtr pointer = value;
 				__c result;
 				if (value != IntPtr.Zero)
 				{
-					result = new __c(pointer);
+					result = new __c(value);
 				}
 				else
 				{
-					__c instance = null;
-					result = instance;
+					result = null;
 				}
 				return result;
 			}
@@ -640,16 +618,14 @@ public class Direction : Il2CppSystem.Object
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__9_0, &value);
-				IntPtr pointer = value;
 				Il2CppSystem.Func<Direction, string> result;
 				if (value != IntPtr.Zero)
 				{
-					result = new Il2CppSystem.Func<Direction, string>(pointer);
+					result = new Il2CppSystem.Func<Direction, string>(value);
 				}
 				else
 				{
-					Il2CppSystem.Func<Direction, string> func = null;
-					result = func;
+					result = null;
 				}
 				return result;
 			}
