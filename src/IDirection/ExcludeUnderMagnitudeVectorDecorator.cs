@@ -37,13 +37,12 @@ public class ExcludeUnderMagnitudeVectorDecorator : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         // The native method takes no arguments, so a null argument array is passed.
-        IntPtr* intPtr = null;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector_Public_Virtual_Final_New_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector_Public_Virtual_Final_New_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // A native exception is rethrown here as a managed one before the return value is touched.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The Vector2 comes back boxed; unboxing yields a pointer to it inside the box, and the
         // struct is copied out here.
-        return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(val);
+        return *(Vector2*)IL2CPP.il2cpp_object_unbox(boxed);
     }
 
     static ExcludeUnderMagnitudeVectorDecorator()
@@ -76,18 +75,17 @@ public class ExcludeUnderMagnitudeVectorDecorator : Il2CppSystem.Object
         {
             // The field is read at its native offset, fetched each time from the field info rather
             // than cached.
-            IntPtr num = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection));
-            IntPtr intPtr = *(IntPtr*)(void*)num;
+            IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection));
             // A null native reference becomes null here instead of a wrapper around a zero
             // address.
-            return (intPtr != IntPtr.Zero) ? new IWorldDirection(intPtr) : null;
+            return (fieldValue != IntPtr.Zero) ? new IWorldDirection(fieldValue) : null;
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference stores go through the GC write barrier so the native collector sees the
             // new reference; a null value stores a null reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(void*)((byte*)(void*)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -98,12 +96,11 @@ public class ExcludeUnderMagnitudeVectorDecorator : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_threshold));
-            return *(float*)(void*)ptr;
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_threshold));
         }
         set
         {
-            *(float*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_threshold)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_threshold)) = value;
         }
     }
 }

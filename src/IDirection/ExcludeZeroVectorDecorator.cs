@@ -37,10 +37,10 @@ public class ExcludeZeroVectorDecorator : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         // One slot holds the single constructor argument as a native pointer.
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr(worldDirection);
+        IntPtr* arguments = stackalloc IntPtr[1];
+        *arguments = IL2CPP.Il2CppObjectBaseToPtr(worldDirection);
         // A null worldDirection is passed to the native constructor as a null pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IWorldDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IWorldDirection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exc);
         // If the native constructor throws, this rethrows it after the native object has already
         // been allocated.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,11 +54,10 @@ public class ExcludeZeroVectorDecorator : Il2CppSystem.Object
         // wrapper.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = null;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector_Public_Virtual_Final_New_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector_Public_Virtual_Final_New_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed Vector2 is unboxed and copied out by value.
-        return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(val);
+        return *(Vector2*)IL2CPP.il2cpp_object_unbox(boxed);
     }
 
     static ExcludeZeroVectorDecorator()
@@ -85,16 +84,15 @@ public class ExcludeZeroVectorDecorator : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection));
-            IntPtr intPtr = *(IntPtr*)(void*)num;
+            IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection));
             // A zero native reference maps to null rather than to a wrapper.
-            return (intPtr != IntPtr.Zero) ? new IWorldDirection(intPtr) : null;
+            return (fieldValue != IntPtr.Zero) ? new IWorldDirection(fieldValue) : null;
         }
         set
         {
-            IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write barrier keeps the native GC aware of the stored reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(void*)((byte*)(void*)num + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__worldDirection)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

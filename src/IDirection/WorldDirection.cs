@@ -31,12 +31,11 @@ public class WorldDirection : Il2CppSystem.Object
         // Done only to throw early when this wrapper is detached from a native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IntPtr* intPtr = null;
         // A parameterless native call, so the argument array is null.
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector_Public_Virtual_Final_New_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector_Public_Virtual_Final_New_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The value is boxed on return and copied out of the box here.
-        return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(val);
+        return *(Vector2*)IL2CPP.il2cpp_object_unbox(boxed);
     }
 
     static WorldDirection()
@@ -67,12 +66,11 @@ public class WorldDirection : Il2CppSystem.Object
     {
         get
         {
-            IntPtr ptr = (IntPtr)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__curDirection));
-            return *(Vector2*)(void*)ptr;
+            return *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__curDirection));
         }
         set
         {
-            *(Vector2*)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__curDirection)) = value;
+            *(Vector2*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__curDirection)) = value;
         }
     }
 }
