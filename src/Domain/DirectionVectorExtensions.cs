@@ -37,11 +37,11 @@ public static class DirectionVectorExtensions
 	{
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(directionGetter);
-		IntPtr obj = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector3_Public_Static_Vector3_IDirectionGetter_0, IntPtr.Zero, (void**)args, ref obj);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr boxed = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVector3_Public_Static_Vector3_IDirectionGetter_0, IntPtr.Zero, (void**)args, ref exc);
 		// Native exceptions surface here before the boxed Vector3 is unboxed.
-		Il2CppException.RaiseExceptionIfNecessary(obj);
-		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(boxed);
 	}
 
 }

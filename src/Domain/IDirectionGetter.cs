@@ -20,12 +20,12 @@ public class IDirectionGetter : Il2CppObjectBase
 	{
 		// Fails fast on a wrapper with no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetVector_Public_Abstract_Virtual_New_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr exc = IntPtr.Zero;
+		IntPtr boxed = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetVector_Public_Abstract_Virtual_New_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// Turns a native exception into a managed one before the result is read.
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxes the returned native box and copies the Vector2 out.
-		return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Vector2*)IL2CPP.il2cpp_object_unbox(boxed);
 	}
 
 	static IDirectionGetter()

@@ -26,14 +26,14 @@ public class IMovingPosition : Il2CppObjectBase
 		{
 			// Throws if this wrapper has no native object, before any native call is made.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Position_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr boxed = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Position_Public_Abstract_Virtual_New_get_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// A managed exception is raised here when the native call threw, so a failure never
 			// reaches the unbox below.
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result comes back boxed; unboxing gives a pointer to the Vector3, which is
 			// copied out by value.
-			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Vector3*)IL2CPP.il2cpp_object_unbox(boxed);
 		}
 	}
 

@@ -28,14 +28,14 @@ public class IRenderedDirection : Il2CppObjectBase
 		{
 			// Throws when the wrapper has no native object, before invoking.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr obj = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Direction_Public_Abstract_Virtual_New_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr exc = IntPtr.Zero;
+			IntPtr boxed = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Direction_Public_Abstract_Virtual_New_get_Vector2_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			// A native exception is rethrown as managed here, so the unbox below only runs on
 			// success.
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Copies the Vector2 out of the native box; later changes on the native side do not
 			// affect it.
-			return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Vector2*)IL2CPP.il2cpp_object_unbox(boxed);
 		}
 	}
 

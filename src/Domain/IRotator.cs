@@ -23,13 +23,13 @@ public class IRotator : Il2CppObjectBase
 	{
 		// Fails fast when the wrapper holds no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr obj = IntPtr.Zero;
+		IntPtr exc = IntPtr.Zero;
 		// Virtual dispatch picks the concrete native implementation's GetQuaternion.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetQuaternion_Public_Abstract_Virtual_New_Quaternion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+		IntPtr boxed = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetQuaternion_Public_Abstract_Virtual_New_Quaternion_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		// Native exceptions are rethrown before the result is unboxed.
-		Il2CppException.RaiseExceptionIfNecessary(obj);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxes the result and copies the Quaternion out by value.
-		return *(Quaternion*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(Quaternion*)IL2CPP.il2cpp_object_unbox(boxed);
 	}
 
 	static IRotator()
