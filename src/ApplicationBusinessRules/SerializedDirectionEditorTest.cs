@@ -22,18 +22,17 @@ public class SerializedDirectionEditorTest : MonoBehaviour
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__serializedDirection);
-			nint num2 = *(nint*)num;
+			nint fieldValue = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__serializedDirection));
 			// A zero pointer reads as null. Each read builds a fresh wrapper, so two reads need
 			// not be the same managed object.
-			return (num2 != 0) ? new SerializedDirection(num2) : null;
+			return (fieldValue != 0) ? new SerializedDirection(fieldValue) : null;
 		}
 		set
 		{
-			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writes through the runtime's GC write barrier so the collector sees the new
 			// reference; a plain pointer store would bypass it. A null value stores zero.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: obj, address: obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__serializedDirection));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__serializedDirection), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -41,14 +40,13 @@ public class SerializedDirectionEditorTest : MonoBehaviour
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__second);
-			nint num2 = *(nint*)num;
-			return (num2 != 0) ? new SerializedDirection(num2) : null;
+			nint fieldValue = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__second));
+			return (fieldValue != 0) ? new SerializedDirection(fieldValue) : null;
 		}
 		set
 		{
-			nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value: IL2CPP.Il2CppObjectBaseToPtr(value), obj: obj, address: obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__second));
+			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__second), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
