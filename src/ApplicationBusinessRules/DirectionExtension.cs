@@ -45,16 +45,16 @@ namespace MELRERO.Geometry.ApplicationBusinessRules
     [CallerCount( 2 )]
     public static unsafe float GetAngleBetween( Direction @baseDirection, Direction @targetDirection )
     {
-      // Native runtime writes any thrown exception into ret; it stays zero on success.
-      var ret = default(global::System.IntPtr);
+      // Native runtime writes any thrown exception into exc; it stays zero on success.
+      var exc = default(global::System.IntPtr);
       var __args = stackalloc global::System.IntPtr[2];
       // Either direction may be null here; Il2CppObjectBaseToPtr passes a zero pointer and the
       // native side decides what that means.
       __args[0] = IL2CPP.Il2CppObjectBaseToPtr( @baseDirection );
       __args[1] = IL2CPP.Il2CppObjectBaseToPtr( @targetDirection );
       // Static method, so the instance argument is default (zero).
-      var __result = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetAngleBetween_Public_Static_Single_Direction_Direction_0, default, (void**) __args, ref ret );
-      Il2CppException.RaiseExceptionIfNecessary( ret );
+      var __result = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_GetAngleBetween_Public_Static_Single_Direction_Direction_0, default, (void**) __args, ref exc );
+      Il2CppException.RaiseExceptionIfNecessary( exc );
       // The float comes back boxed, so it is unboxed and read through a pointer; this must run
       // only after the exception check, since a failed call leaves no result to unbox.
       return *(float*)IL2CPP.il2cpp_object_unbox( __result );

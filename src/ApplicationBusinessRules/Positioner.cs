@@ -50,14 +50,14 @@ namespace MELRERO.Geometry.ApplicationBusinessRules
     {
       // The this(...) chain has already allocated the native object; this body runs its native
       // constructor on it.
-      var ret = default(global::System.IntPtr);
+      var exc = default(global::System.IntPtr);
       var __args = stackalloc global::System.IntPtr[2];
       __args[0] = IL2CPP.Il2CppObjectBaseToPtr( @movingPosition );
       __args[1] = IL2CPP.Il2CppObjectBaseToPtr( @positionSetter );
       // A null argument is passed as a zero pointer, while this must be non-null or
       // Il2CppObjectBaseToPtrNotNull throws.
-      IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr__ctor_Public_Void_IMovingPosition_ICharacterPositionSetter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, ref ret );
-      Il2CppException.RaiseExceptionIfNecessary( ret );
+      IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr__ctor_Public_Void_IMovingPosition_ICharacterPositionSetter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, ref exc );
+      Il2CppException.RaiseExceptionIfNecessary( exc );
     }
 
     public unsafe global::MELRERO.Geometry.Domain.IMovingPosition _movingPosition
@@ -107,10 +107,9 @@ namespace MELRERO.Geometry.ApplicationBusinessRules
       {
         // Throws early if the wrapper is null or detached, before any native call is made.
         IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
-        var ret = default(global::System.IntPtr);
-        void** __args = null;
-        var __result = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, ref ret );
-        Il2CppException.RaiseExceptionIfNecessary( ret );
+        var exc = default(global::System.IntPtr);
+        var __result = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), null, ref exc );
+        Il2CppException.RaiseExceptionIfNecessary( exc );
         // Vector3 is a value type returned boxed; unboxing copies it into the managed struct.
         return *(global::UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox( __result );
       }

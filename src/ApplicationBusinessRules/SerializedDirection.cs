@@ -74,10 +74,9 @@ namespace MELRERO.Geometry.ApplicationBusinessRules
       get
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
-        var ret = default(global::System.IntPtr);
-        void** __args = null;
-        var __result = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_Value_Public_get_Direction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, ref ret );
-        Il2CppException.RaiseExceptionIfNecessary( ret );
+        var exc = default(global::System.IntPtr);
+        var __result = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_Value_Public_get_Direction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), null, ref exc );
+        Il2CppException.RaiseExceptionIfNecessary( exc );
         // A zero result becomes null, so callers must handle a missing Direction.
         return __result == global::System.IntPtr.Zero ? null : new global::MELRERO.Geometry.ApplicationBusinessRules.Direction(__result);
       }
@@ -87,11 +86,11 @@ namespace MELRERO.Geometry.ApplicationBusinessRules
       set
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
-        var ret = default(global::System.IntPtr);
+        var exc = default(global::System.IntPtr);
         var __args = stackalloc global::System.IntPtr[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr( value );
-        IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_Value_Private_set_Void_Direction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, ref ret );
-        Il2CppException.RaiseExceptionIfNecessary( ret );
+        IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_Value_Private_set_Void_Direction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, ref exc );
+        Il2CppException.RaiseExceptionIfNecessary( exc );
       }
     }
 
@@ -125,31 +124,29 @@ namespace MELRERO.Geometry.ApplicationBusinessRules
     public virtual unsafe void OnBeforeSerialize()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
-      var ret = default(global::System.IntPtr);
-      void** __args = null;
-      var __result = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, ref ret );
-      Il2CppException.RaiseExceptionIfNecessary( ret );
+      var exc = default(global::System.IntPtr);
+      IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_OnBeforeSerialize_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), null, ref exc );
+      Il2CppException.RaiseExceptionIfNecessary( exc );
     }
 
     [CallerCount(1864)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeEnd = 2589, RefRangeStart = 725, XrefRangeEnd = 2589, XrefRangeStart = 725)]
     public unsafe SerializedDirection() : this( IL2CPP.il2cpp_object_new( Il2CppClassPointerStore<global::MELRERO.Geometry.ApplicationBusinessRules.SerializedDirection>.NativeClassPtr ) )
     {
-      var ret = default(global::System.IntPtr);
-      void** __args = null;
-      IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, ref ret );
-      Il2CppException.RaiseExceptionIfNecessary( ret );
+      var exc = default(global::System.IntPtr);
+      IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), null, ref exc );
+      Il2CppException.RaiseExceptionIfNecessary( exc );
     }
 
     [CallerCount(3)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeEnd = 903612, RefRangeStart = 903609, XrefRangeEnd = 903609, XrefRangeStart = 903608)]
     public unsafe SerializedDirection( global::MELRERO.Geometry.ApplicationBusinessRules.Direction @direction ) : this( IL2CPP.il2cpp_object_new( Il2CppClassPointerStore<global::MELRERO.Geometry.ApplicationBusinessRules.SerializedDirection>.NativeClassPtr ) )
     {
-      var ret = default(global::System.IntPtr);
+      var exc = default(global::System.IntPtr);
       var __args = stackalloc global::System.IntPtr[1];
       __args[0] = IL2CPP.Il2CppObjectBaseToPtr( @direction );
-      IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr__ctor_Public_Void_Direction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, ref ret );
-      Il2CppException.RaiseExceptionIfNecessary( ret );
+      IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr__ctor_Public_Void_Direction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, ref exc );
+      Il2CppException.RaiseExceptionIfNecessary( exc );
     }
 
     [CallerCount(0)]
@@ -157,21 +154,20 @@ namespace MELRERO.Geometry.ApplicationBusinessRules
     public virtual unsafe void OnAfterDeserialize()
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
-      var ret = default(global::System.IntPtr);
-      void** __args = null;
-      var __result = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), (void**) __args, ref ret );
-      Il2CppException.RaiseExceptionIfNecessary( ret );
+      var exc = default(global::System.IntPtr);
+      IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_OnAfterDeserialize_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), null, ref exc );
+      Il2CppException.RaiseExceptionIfNecessary( exc );
     }
 
     [CallerCount(58)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(MetadataInitTokenRva = 0, MetadataInitFlagRva = 0, RefRangeEnd = 121520, RefRangeStart = 121462, XrefRangeEnd = 121520, XrefRangeStart = 121462)]
     public static unsafe implicit operator global::MELRERO.Geometry.ApplicationBusinessRules.Direction( global::MELRERO.Geometry.ApplicationBusinessRules.SerializedDirection serializedDirection )
     {
-      var ret = default(global::System.IntPtr);
+      var exc = default(global::System.IntPtr);
       var __args = stackalloc global::System.IntPtr[1];
       __args[0] = IL2CPP.Il2CppObjectBaseToPtr( serializedDirection );
-      var __result = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_op_Implicit_Public_Static_Direction_SerializedDirection_0, default, (void**) __args, ref ret );
-      Il2CppException.RaiseExceptionIfNecessary( ret );
+      var __result = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_op_Implicit_Public_Static_Direction_SerializedDirection_0, default, (void**) __args, ref exc );
+      Il2CppException.RaiseExceptionIfNecessary( exc );
       return __result == global::System.IntPtr.Zero ? null : new global::MELRERO.Geometry.ApplicationBusinessRules.Direction(__result);
     }
   }
